@@ -1,0 +1,8 @@
+namespace MeldaLix.Domain.Enums;
+
+/// <summary>
+/// The kind of a practice entity (Entity.Type).
+/// </summary>
+public enum EntityType
+{
+}
